@@ -76,6 +76,55 @@ namespace 金属软件.Properties
             }
         }
         
+        internal static System.Drawing.Bitmap vip {
+            get {
+                object obj = ResourceManager.GetObject("vip", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip1 {
+            get {
+                object obj = ResourceManager.GetObject("vip1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip2 {
+            get {
+                object obj = ResourceManager.GetObject("vip2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip3 {
+            get {
+                object obj = ResourceManager.GetObject("vip3", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip4 {
+            get {
+                object obj = ResourceManager.GetObject("vip4", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip5 {
+            get {
+                object obj = ResourceManager.GetObject("vip5", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip6 {
+            get {
+                object obj = ResourceManager.GetObject("vip6", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap 分享关闭 {
             get {
                 object obj = ResourceManager.GetObject("分享关闭", resourceCulture);
@@ -135,6 +184,13 @@ namespace 金属软件.Properties
         internal static System.Drawing.Bitmap 模具专栏背景 {
             get {
                 object obj = ResourceManager.GetObject("模具专栏背景", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap vip灰 {
+            get {
+                object obj = ResourceManager.GetObject("vip灰", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

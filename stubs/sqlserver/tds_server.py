@@ -21,8 +21,9 @@ def b_varchar(s):
     return bytes([len(s)]) + s.encode('utf-16-le')
 
 
-def token_done(token, status, count=0):
-    return bytes([token]) + struct.pack('<HHQ', status, 0xC1, count)
+def token_done(token, status, count=0, command=0):
+    """DONE, DONEPROC or DONEINPROC; SqlClient takes the count as rows affected unless command is SELECT (0xC1)."""
+    return bytes([token]) + struct.pack('<HHQ', status, command, count)
 
 
 def env_change(kind, new, old=b''):
@@ -198,9 +199,9 @@ class Session(socketserver.BaseRequestHandler):
             return token_error(str(error)), True
         if cursor.description is None:
             status = 0x10 if cursor.rowcount >= 0 else 0
-            return token_done(done_token, status, max(cursor.rowcount, 0)), False
+            return token_done(done_token, status, max(cursor.rowcount, 0), 0xC5), False
         rows = cursor.fetchall()
-        return result_set(cursor, rows) + token_done(done_token, 0x10, len(rows)), False
+        return result_set(cursor, rows) + token_done(done_token, 0x10, len(rows), 0xC1), False
 
     @staticmethod
     def skip_headers(data):

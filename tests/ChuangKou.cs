@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,15 +21,11 @@ public static class ChuangKou
     public static int Run(Action act, Action<Form> onForm = null)
     {
         int messages = 0;
-        HashSet<Form> seen = new HashSet<Form>();
-        foreach (Form f in Application.OpenForms)
-        {
-            seen.Add(f);
-        }
+        HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!f.Visible || !seen.Add(f))
                 {
@@ -55,14 +52,6 @@ public static class ChuangKou
             timer.Stop();
         }
         return messages;
-    }
-
-    private static IEnumerable<Form> Cast(this FormCollection forms)
-    {
-        foreach (Form f in forms)
-        {
-            yield return f;
-        }
     }
 
     /// <summary>在 frmlog 中输入用户名、密码并点击登录；返回弹出的消息框个数。</summary>

@@ -68,28 +68,41 @@ public static class ChuangKou
         }
     }
 
-    /// <summary>
-    /// 等 chushihua 和 LoadingPic 的线程写完控件。其间不处理窗口消息：
-    /// Mono 的 WinForms 在界面线程同时布局或绘制时会与这些线程相撞。
-    /// </summary>
-    public static void Wait(Func<bool> done)
+    /// <summary>等 chushihua 和 LoadingPic 的线程把数据交给界面线程写进控件；其间处理窗口消息。</summary>
+    public static void Wait(Func<bool> done, int haoMiao = 10000)
     {
         Stopwatch watch = Stopwatch.StartNew();
-        while (!done() && watch.ElapsedMilliseconds < 10000)
+        while (!done() && watch.ElapsedMilliseconds < haoMiao)
         {
+            Application.DoEvents();
             Thread.Sleep(20);
         }
     }
 
-    /// <summary>建立个人中心并引发它的 Load 事件（不显示它），等它填好登录用户的数据。</summary>
+    /// <summary>个人中心上有控件在界面线程以外被改写（文字改变或重绘请求）时为 true。</summary>
+    public static bool KuaXianCheng;
+
+    /// <summary>显示个人中心，等它填好登录用户的数据。</summary>
     public static frmgrzx GeRenZhongXin()
     {
         frmgrzx page = new frmgrzx();
-        Raise(page, "OnLoad", EventArgs.Empty);
+        KuaXianCheng = false;
+        JianShi(page, Thread.CurrentThread);
+        page.Show();
         // chushihua 先把各标签清空，最后填性别；设计器里的初始文字是 "label7"。
         Label xingbie = Find<Label>(page, "lbxingbie");
         Wait(() => xingbie.Text != "" && xingbie.Text != "label7");
         return page;
+    }
+
+    private static void JianShi(Control control, Thread ui)
+    {
+        control.TextChanged += (s, e) => KuaXianCheng |= Thread.CurrentThread != ui;
+        control.Invalidated += (s, e) => KuaXianCheng |= Thread.CurrentThread != ui;
+        foreach (Control child in control.Controls)
+        {
+            JianShi(child, ui);
+        }
     }
 
     /// <summary>像用户点击一样，引发个人中心上某个链接的 LinkClicked 事件。</summary>

@@ -30,9 +30,9 @@ public class GeRenZhongXinTests
             Bitmap badge = (Bitmap) Find<PictureBox>(page, "pictureBox2").Image;
             Assert.Equal(huiSe, badge.GetPixel(0, 0).R == 160);
             PictureBox avatar = Find<PictureBox>(page, "pictureBox3");
-            Wait(() => avatar.Image != null || !youTouXiang);
-            System.Threading.Thread.Sleep(youTouXiang ? 0 : 500);
+            Wait(() => avatar.Image != null, youTouXiang ? 10000 : 500);
             Assert.Equal(youTouXiang, avatar.Image != null);
+            Assert.False(KuaXianCheng);
         }
     }
 
@@ -69,6 +69,7 @@ public class GeRenZhongXinTests
             Assert.Equal(1, Run(() => page.UpdateShare1("wangfang", file)));
             Wait(() => avatar.Image != null);
             Assert.Equal(new Size(3, 3), avatar.Image.Size);
+            Assert.False(KuaXianCheng);
             Assert.Equal(File.ReadAllBytes(file), page.byteImages1("wangfang"));
 
             Assert.Equal(0, Run(() => page.UpdateShare1("wangfang", "")));

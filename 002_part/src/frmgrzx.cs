@@ -49,22 +49,24 @@ namespace 金属软件
         public frmgrzx()
         {
             this.InitializeComponent();
-            // Worker threads started by chushihua and LoadingPic set label and picture properties
-            // directly. With this check left on, those assignments throw InvalidOperationException
-            // when a debugger is attached.
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         private void chushihua()
         {
             bool flag = true;
-            lbyonghu.Text = "";
-            lbjinbi.Text = "";
-            lbshenjia.Text = "";
-            lbxingbie.Text = "";
-            lbzan.Text = "";
-            lbjingyan.Text = "";
-            linkLabel4.Enabled = false;
+            // The control writes run on the UI thread. BeginInvoke always queues them there (Mono's
+            // Invoke runs them on the calling thread while the form is still loading), and
+            // EndInvoke waits until they are done.
+            EndInvoke(BeginInvoke((MethodInvoker) delegate
+            {
+                lbyonghu.Text = "";
+                lbjinbi.Text = "";
+                lbshenjia.Text = "";
+                lbxingbie.Text = "";
+                lbzan.Text = "";
+                lbjingyan.Text = "";
+                linkLabel4.Enabled = false;
+            }));
             // This loop keeps polling until log123.Name1 is non-empty. It fills the labels once
             // and then returns, so the thread ends after the first successful read.
             while (flag)
@@ -97,54 +99,57 @@ namespace 金属软件
                     {
                         str5 = log123.xingbie.ToString();
                     }
-                    // VIP levels 1 to 5 pair a badge with an experience target that doubles each
-                    // level (1000, 2000, 4000, 8000, 16000). Level 6 shows /117000 and level 7
-                    // shows 顶级 with no target. Any other value shows the grey badge, and the
-                    // experience label stays empty.
-                    if (str2 == "1")
+                    EndInvoke(BeginInvoke((MethodInvoker) delegate
                     {
-                        pictureBox2.Image = Properties.Resources.vip1;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/1000";
-                    }
-                    else if (str2 == "2")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip2;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/2000";
-                    }
-                    else if (str2 == "3")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip3;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/4000";
-                    }
-                    else if (str2 == "4")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip4;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/8000";
-                    }
-                    else if (str2 == "5")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip5;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/16000";
-                    }
-                    else if (str2 == "6")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip6;
-                        lbjingyan.Text = log123.VIPjy.ToString() + "/117000";
-                    }
-                    else if (str2 == "7")
-                    {
-                        pictureBox2.Image = Properties.Resources.vip;
-                        lbjingyan.Text = "顶级";
-                    }
-                    else
-                    {
-                        pictureBox2.Image = Properties.Resources.vip灰;
-                    }
-                    lbyonghu.Text = name1;
-                    lbjinbi.Text = str3;
-                    lbzan.Text = str4;
-                    lbshenjia.Text = str;
-                    lbxingbie.Text = str5;
+                        // VIP levels 1 to 5 pair a badge with an experience target that doubles each
+                        // level (1000, 2000, 4000, 8000, 16000). Level 6 shows /117000 and level 7
+                        // shows 顶级 with no target. Any other value shows the grey badge, and the
+                        // experience label stays empty.
+                        if (str2 == "1")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip1;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/1000";
+                        }
+                        else if (str2 == "2")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip2;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/2000";
+                        }
+                        else if (str2 == "3")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip3;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/4000";
+                        }
+                        else if (str2 == "4")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip4;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/8000";
+                        }
+                        else if (str2 == "5")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip5;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/16000";
+                        }
+                        else if (str2 == "6")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip6;
+                            lbjingyan.Text = log123.VIPjy.ToString() + "/117000";
+                        }
+                        else if (str2 == "7")
+                        {
+                            pictureBox2.Image = Properties.Resources.vip;
+                            lbjingyan.Text = "顶级";
+                        }
+                        else
+                        {
+                            pictureBox2.Image = Properties.Resources.vip灰;
+                        }
+                        lbyonghu.Text = name1;
+                        lbjinbi.Text = str3;
+                        lbzan.Text = str4;
+                        lbshenjia.Text = str;
+                        lbxingbie.Text = str5;
+                    }));
                     // The avatar load must start after lbyonghu.Text is set, because LoadingPic
                     // looks the picture up by that text.
                     Thread thread = new Thread(LoadingPic);
@@ -163,7 +168,8 @@ namespace 金属软件
 
             this.BackgroundImage = ResPicImage.PicImage1.个人中心;
             Thread thread2 = new Thread(chushihua) {
-                Name = "csh"
+                Name = "csh",
+                IsBackground = true
             };
             thread2.Start();
         }
@@ -210,17 +216,18 @@ namespace 金属软件
                 buffer = new byte[stream.Length];
                 stream.Read(buffer, 0, (int) stream.Length);
                 stream.Close();
-                SqlConnection connection = ca.Msqlcon();
-                connection.Open();
-                SqlCommand command = new SqlCommand(cmdText, connection);
-                command.Parameters.Add("@YImage1", SqlDbType.Binary).Value = buffer;
-                command.Parameters.AddWithValue("@name1", (object) YHName ?? DBNull.Value);
-                command.ExecuteNonQuery();
-                pictureBox3.Image = null;
-                MessageBox.Show("上传成功！");
-                command.Dispose();
-                connection.Close();
-                connection.Dispose();
+                using (SqlConnection connection = ca.Msqlcon())
+                {
+                    connection.Open();
+                    using (SqlCommand command = new SqlCommand(cmdText, connection))
+                    {
+                        command.Parameters.Add("@YImage1", SqlDbType.Binary).Value = buffer;
+                        command.Parameters.AddWithValue("@name1", (object) YHName ?? DBNull.Value);
+                        command.ExecuteNonQuery();
+                        pictureBox3.Image = null;
+                        MessageBox.Show("上传成功！");
+                    }
+                }
                 // The picture is reloaded from the database after the update, so what is shown is
                 // the stored bytes rather than the local file.
                 Thread thread = new Thread(LoadingPic);
@@ -242,8 +249,19 @@ namespace 金属软件
             MemoryStream stream = new MemoryStream(byteImages1(TitleStr));
             if (stream.Length > 0L)
             {
-                PB.Image = Image.FromStream(stream, true);
-                PB.Visible = true;
+                // The worker thread that called PB queues the control writes to the UI thread. If
+                // the page was closed meanwhile, its handle is gone and there is nothing to show.
+                try
+                {
+                    PB.BeginInvoke((MethodInvoker) delegate
+                    {
+                        PB.Image = Image.FromStream(stream, true);
+                        PB.Visible = true;
+                    });
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
             return PB;
         }
@@ -266,20 +284,20 @@ namespace 金属软件
         public DataSet DSUC2ListBox(string SelectedStr, string ImageStr)
         {
             string selectCommandText = "select YImage from denglu where name1=@Title1";
-            SqlConnection connection = ca.Msqlcon();
-            SqlCommand command = new SqlCommand(selectCommandText, connection);
-            // The parameter size is the name's own length. For example, a 5-character name is sent
-            // as VarChar(5).
-            command.Parameters.Add("@Title1", SqlDbType.VarChar, SelectedStr.Length).Value = SelectedStr;
-            SqlDataAdapter adapter = new SqlDataAdapter(command);
-            connection.Open();
-            DataSet dataSet = new DataSet();
-            adapter.Fill(dataSet);
-            adapter.Dispose();
-            command.Dispose();
-            connection.Close();
-            connection.Dispose();
-            return dataSet;
+            using (SqlConnection connection = ca.Msqlcon())
+            {
+                SqlCommand command = new SqlCommand(selectCommandText, connection);
+                // The parameter size is the name's own length. For example, a 5-character name is
+                // sent as VarChar(5).
+                command.Parameters.Add("@Title1", SqlDbType.VarChar, SelectedStr.Length).Value = SelectedStr;
+                SqlDataAdapter adapter = new SqlDataAdapter(command);
+                connection.Open();
+                DataSet dataSet = new DataSet();
+                adapter.Fill(dataSet);
+                adapter.Dispose();
+                command.Dispose();
+                return dataSet;
+            }
         }
 
         private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -288,13 +306,14 @@ namespace 金属软件
             {
                 linkLabel4.Enabled = false;
                 // ImageLocation is null until a file has been picked. The null dereference lands
-                // in the catch, which tells the user to click the avatar first. The link stays
-                // disabled until pictureBox3_Click accepts a new file.
+                // in the catch, which tells the user to click the avatar first; any other error
+                // is shown as an upload failure. The link stays disabled until pictureBox3_Click
+                // accepts a new file.
                 UpdateShare1(lbyonghu.Text.ToString().Trim(), pictureBox3.ImageLocation.ToString());
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("请点击头像选择图片，在上传！", "提示");
+                MessageBox.Show(pictureBox3.ImageLocation == null ? "请点击头像选择图片，在上传！" : "上传失败！" + ex.Message, "提示");
             }
         }
 

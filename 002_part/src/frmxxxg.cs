@@ -54,15 +54,15 @@ namespace 金属软件
                 return;
             }
             DataRow row = wenzhang.Rows[listBox1.SelectedIndex];
-            SqlConnection connection = ca.Msqlcon();
-            connection.Open();
-            SqlCommand command = new SqlCommand("update wenzhang set neirong=@neirong where id=@id", connection);
-            command.Parameters.AddWithValue("@neirong", textBox1.Text);
-            command.Parameters.AddWithValue("@id", row["id"]);
-            command.ExecuteNonQuery();
-            command.Dispose();
-            connection.Close();
-            connection.Dispose();
+            using (SqlConnection connection = ca.Msqlcon())
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("update wenzhang set neirong=@neirong where id=@id", connection);
+                command.Parameters.AddWithValue("@neirong", textBox1.Text);
+                command.Parameters.AddWithValue("@id", row["id"]);
+                command.ExecuteNonQuery();
+                command.Dispose();
+            }
             row["neirong"] = textBox1.Text;
             MessageBox.Show("发布成功！", "提示");
         }

@@ -9,7 +9,7 @@ import sqlite3
 import struct
 
 HERE = os.path.dirname(os.path.abspath(__file__))
-SCHEMA = os.path.join(HERE, '..', '..', '002_part', 'sql', 'schema.sql')
+SCHEMA = os.path.join(HERE, '..', '..', '金属软件', 'sql', 'schema.sql')
 SAMPLE = os.path.join(HERE, 'sample.sql')
 # Chinese_PRC: LCID 0x0804, sort id 0, so the client encodes varchar as code page 936.
 COLLATION = struct.pack('<I', 0x0804) + b'\x00'

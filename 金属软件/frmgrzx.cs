@@ -53,7 +53,6 @@ namespace 金属软件
 
         private void chushihua()
         {
-            bool flag = true;
             // The control writes run on the UI thread. BeginInvoke always queues them there (Mono's
             // Invoke runs them on the calling thread while the form is still loading), and
             // EndInvoke waits until they are done.
@@ -69,35 +68,35 @@ namespace 金属软件
             }));
             // This loop keeps polling until log123.Name1 is non-empty. It fills the labels once
             // and then returns, so the thread ends after the first successful read.
-            while (flag)
+            while (true)
             {
                 string name1 = log123.Name1;
                 if (name1 != "")
                 {
-                    string str3 = log123.jinbi.ToString();
-                    string str = log123.shenjia.ToString();
-                    string str2 = log123.vip.ToString();
-                    string str4 = log123.zan1.ToString();
-                    string str5 = log123.xingbie.ToString();
+                    string str3 = log123.jinbi;
+                    string str = log123.shenjia;
+                    string str2 = log123.vip;
+                    string str4 = log123.zan1;
+                    string str5 = log123.xingbie;
                     while (str == "")
                     {
-                        str = log123.shenjia.ToString();
+                        str = log123.shenjia;
                     }
                     while (str2 == "")
                     {
-                        str2 = log123.vip.ToString();
+                        str2 = log123.vip;
                     }
                     while (str3 == "")
                     {
-                        str3 = log123.jinbi.ToString();
+                        str3 = log123.jinbi;
                     }
                     while (str4 == "")
                     {
-                        str4 = log123.zan1.ToString();
+                        str4 = log123.zan1;
                     }
                     while (str5 == "")
                     {
-                        str5 = log123.xingbie.ToString();
+                        str5 = log123.xingbie;
                     }
                     EndInvoke(BeginInvoke((MethodInvoker) delegate
                     {
@@ -108,32 +107,32 @@ namespace 金属软件
                         if (str2 == "1")
                         {
                             pictureBox2.Image = Properties.Resources.vip1;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/1000";
+                            lbjingyan.Text = log123.VIPjy + "/1000";
                         }
                         else if (str2 == "2")
                         {
                             pictureBox2.Image = Properties.Resources.vip2;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/2000";
+                            lbjingyan.Text = log123.VIPjy + "/2000";
                         }
                         else if (str2 == "3")
                         {
                             pictureBox2.Image = Properties.Resources.vip3;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/4000";
+                            lbjingyan.Text = log123.VIPjy + "/4000";
                         }
                         else if (str2 == "4")
                         {
                             pictureBox2.Image = Properties.Resources.vip4;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/8000";
+                            lbjingyan.Text = log123.VIPjy + "/8000";
                         }
                         else if (str2 == "5")
                         {
                             pictureBox2.Image = Properties.Resources.vip5;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/16000";
+                            lbjingyan.Text = log123.VIPjy + "/16000";
                         }
                         else if (str2 == "6")
                         {
                             pictureBox2.Image = Properties.Resources.vip6;
-                            lbjingyan.Text = log123.VIPjy.ToString() + "/117000";
+                            lbjingyan.Text = log123.VIPjy + "/117000";
                         }
                         else if (str2 == "7")
                         {
@@ -152,8 +151,7 @@ namespace 金属软件
                     }));
                     // The avatar load must start after lbyonghu.Text is set, because LoadingPic
                     // looks the picture up by that text.
-                    Thread thread = new Thread(LoadingPic);
-                    thread.Start();
+                    new Thread(LoadingPic).Start();
                     return;
                 }
             }
@@ -167,11 +165,10 @@ namespace 金属软件
         {
 
             this.BackgroundImage = ResPicImage.PicImage1.个人中心;
-            Thread thread2 = new Thread(chushihua) {
+            new Thread(chushihua) {
                 Name = "csh",
                 IsBackground = true
-            };
-            thread2.Start();
+            }.Start();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -230,14 +227,13 @@ namespace 金属软件
                 }
                 // The picture is reloaded from the database after the update, so what is shown is
                 // the stored bytes rather than the local file.
-                Thread thread = new Thread(LoadingPic);
-                thread.Start();
+                new Thread(LoadingPic).Start();
             }
         }
 
         private void LoadingPic()
         {
-            pictureBox3 = PB(pictureBox3, lbyonghu.Text.ToString().Trim());
+            pictureBox3 = PB(pictureBox3, lbyonghu.Text.Trim());
         }
 
         /// <summary>
@@ -277,7 +273,6 @@ namespace 金属软件
             {
                 return buffer;
             }
-            string str = set.Tables[0].Rows[0]["YImage"].ToString();
             return (byte[]) set.Tables[0].Rows[0]["YImage"];
         }
 
@@ -309,7 +304,7 @@ namespace 金属软件
                 // in the catch, which tells the user to click the avatar first; any other error
                 // is shown as an upload failure. The link stays disabled until pictureBox3_Click
                 // accepts a new file.
-                UpdateShare1(lbyonghu.Text.ToString().Trim(), pictureBox3.ImageLocation.ToString());
+                UpdateShare1(lbyonghu.Text.Trim(), pictureBox3.ImageLocation.ToString());
             }
             catch (Exception ex)
             {
@@ -324,11 +319,9 @@ namespace 金属软件
             dialog.Filter = "图像文件 (*.BMP;*.JPG;*.PNG)|*.BMP;*.JPG;*.PNG";
             if (DialogResult.OK == dialog.ShowDialog())
             {
-                FileInfo info = new FileInfo(dialog.FileName);
-                long length = info.Length;
                 // Files of 202400 bytes or more are refused. Only smaller files enable the upload
                 // link.
-                if (length < 202400L)
+                if (new FileInfo(dialog.FileName).Length < 202400L)
                 {
                     pictureBox3.ImageLocation = dialog.FileName;
                     linkLabel4.Enabled = true;

@@ -15,7 +15,7 @@ namespace 金属软件
 
         private IContainer components = null;
 
-        private frmlog log123 = new frmlog();
+        private frmlog log = new frmlog();
 
         public Frmwtw()
         {
@@ -24,7 +24,7 @@ namespace 金属软件
 
         private void Frmwtw_Load(object sender, EventArgs e)
         {
-            foreach (DataRow row in frmwdwz.ChaXun("select biaoti from wenti where name1=@name1 order by id", log123.Name1).Rows)
+            foreach (DataRow row in frmwdwz.ChaXun("select biaoti from wenti where name1=@name1 order by id", log.Name1).Rows)
             {
                 listBox1.Items.Add(row["biaoti"].ToString());
             }

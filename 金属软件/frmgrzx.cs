@@ -44,7 +44,7 @@ namespace 金属软件
 
         private IContainer components = null;
 
-        private frmlog log123 = new frmlog();
+        private frmlog log = new frmlog();
 
         public frmgrzx()
         {
@@ -66,37 +66,37 @@ namespace 金属软件
                 lbjingyan.Text = "";
                 linkLabel4.Enabled = false;
             }));
-            // This loop keeps polling until log123.Name1 is non-empty. It fills the labels once
+            // This loop keeps polling until log.Name1 is non-empty. It fills the labels once
             // and then returns, so the thread ends after the first successful read.
             while (true)
             {
-                string name1 = log123.Name1;
+                string name1 = log.Name1;
                 if (name1 != "")
                 {
-                    string str3 = log123.jinbi;
-                    string str = log123.shenjia;
-                    string str2 = log123.vip;
-                    string str4 = log123.zan1;
-                    string str5 = log123.xingbie;
-                    while (str == "")
+                    string jinbi = log.jinbi;
+                    string shenjia = log.shenjia;
+                    string vip = log.vip;
+                    string zan = log.zan1;
+                    string xingbie = log.xingbie;
+                    while (shenjia == "")
                     {
-                        str = log123.shenjia;
+                        shenjia = log.shenjia;
                     }
-                    while (str2 == "")
+                    while (vip == "")
                     {
-                        str2 = log123.vip;
+                        vip = log.vip;
                     }
-                    while (str3 == "")
+                    while (jinbi == "")
                     {
-                        str3 = log123.jinbi;
+                        jinbi = log.jinbi;
                     }
-                    while (str4 == "")
+                    while (zan == "")
                     {
-                        str4 = log123.zan1;
+                        zan = log.zan1;
                     }
-                    while (str5 == "")
+                    while (xingbie == "")
                     {
-                        str5 = log123.xingbie;
+                        xingbie = log.xingbie;
                     }
                     EndInvoke(BeginInvoke((MethodInvoker) delegate
                     {
@@ -104,37 +104,37 @@ namespace 金属软件
                         // level (1000, 2000, 4000, 8000, 16000). Level 6 shows /117000 and level 7
                         // shows 顶级 with no target. Any other value shows the grey badge, and the
                         // experience label stays empty.
-                        if (str2 == "1")
+                        if (vip == "1")
                         {
                             pictureBox2.Image = Properties.Resources.vip1;
-                            lbjingyan.Text = log123.VIPjy + "/1000";
+                            lbjingyan.Text = log.VIPjy + "/1000";
                         }
-                        else if (str2 == "2")
+                        else if (vip == "2")
                         {
                             pictureBox2.Image = Properties.Resources.vip2;
-                            lbjingyan.Text = log123.VIPjy + "/2000";
+                            lbjingyan.Text = log.VIPjy + "/2000";
                         }
-                        else if (str2 == "3")
+                        else if (vip == "3")
                         {
                             pictureBox2.Image = Properties.Resources.vip3;
-                            lbjingyan.Text = log123.VIPjy + "/4000";
+                            lbjingyan.Text = log.VIPjy + "/4000";
                         }
-                        else if (str2 == "4")
+                        else if (vip == "4")
                         {
                             pictureBox2.Image = Properties.Resources.vip4;
-                            lbjingyan.Text = log123.VIPjy + "/8000";
+                            lbjingyan.Text = log.VIPjy + "/8000";
                         }
-                        else if (str2 == "5")
+                        else if (vip == "5")
                         {
                             pictureBox2.Image = Properties.Resources.vip5;
-                            lbjingyan.Text = log123.VIPjy + "/16000";
+                            lbjingyan.Text = log.VIPjy + "/16000";
                         }
-                        else if (str2 == "6")
+                        else if (vip == "6")
                         {
                             pictureBox2.Image = Properties.Resources.vip6;
-                            lbjingyan.Text = log123.VIPjy + "/117000";
+                            lbjingyan.Text = log.VIPjy + "/117000";
                         }
-                        else if (str2 == "7")
+                        else if (vip == "7")
                         {
                             pictureBox2.Image = Properties.Resources.vip;
                             lbjingyan.Text = "顶级";
@@ -144,10 +144,10 @@ namespace 金属软件
                             pictureBox2.Image = Properties.Resources.vip灰;
                         }
                         lbyonghu.Text = name1;
-                        lbjinbi.Text = str3;
-                        lbzan.Text = str4;
-                        lbshenjia.Text = str;
-                        lbxingbie.Text = str5;
+                        lbjinbi.Text = jinbi;
+                        lbzan.Text = zan;
+                        lbshenjia.Text = shenjia;
+                        lbxingbie.Text = xingbie;
                     }));
                     // The avatar load must start after lbyonghu.Text is set, because LoadingPic
                     // looks the picture up by that text.

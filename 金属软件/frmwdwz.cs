@@ -16,7 +16,7 @@ namespace 金属软件
 
         private IContainer components = null;
 
-        private frmlog log123 = new frmlog();
+        private frmlog log = new frmlog();
 
         public frmwdwz()
         {
@@ -42,7 +42,7 @@ namespace 金属软件
 
         private void frmwdwz_Load(object sender, EventArgs e)
         {
-            foreach (DataRow row in ChaXun("select biaoti from wenzhang where name1=@name1 order by id", log123.Name1).Rows)
+            foreach (DataRow row in ChaXun("select biaoti from wenzhang where name1=@name1 order by id", log.Name1).Rows)
             {
                 listBox1.Items.Add(row["biaoti"].ToString());
             }

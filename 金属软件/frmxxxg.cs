@@ -22,7 +22,7 @@ namespace 金属软件
 
         private IContainer components = null;
 
-        private frmlog log123 = new frmlog();
+        private frmlog log = new frmlog();
 
         public frmxxxg()
         {
@@ -31,7 +31,7 @@ namespace 金属软件
 
         private void frmxxxg_Load(object sender, EventArgs e)
         {
-            wenzhang = frmwdwz.ChaXun("select id, biaoti, neirong from wenzhang where name1=@name1 order by id", log123.Name1);
+            wenzhang = frmwdwz.ChaXun("select id, biaoti, neirong from wenzhang where name1=@name1 order by id", log.Name1);
             foreach (DataRow row in wenzhang.Rows)
             {
                 listBox1.Items.Add(row["biaoti"].ToString());

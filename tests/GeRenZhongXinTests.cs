@@ -66,13 +66,13 @@ public class GeRenZhongXinTests
         using (frmgrzx page = GeRenZhongXin())
         {
             PictureBox avatar = Find<PictureBox>(page, "pictureBox3");
-            Assert.Equal(1, Run(() => page.UpdateShare1("wangfang", file)));
+            Assert.Equal(1, Run(() => page.UpdateYImage("wangfang", file)));
             Wait(() => avatar.Image != null);
             Assert.Equal(new Size(3, 3), avatar.Image.Size);
             Assert.False(KuaXianCheng);
             Assert.Equal(File.ReadAllBytes(file), page.byteImages1("wangfang"));
 
-            Assert.Equal(0, Run(() => page.UpdateShare1("wangfang", "")));
+            Assert.Equal(0, Run(() => page.UpdateYImage("wangfang", "")));
             Assert.Equal(File.ReadAllBytes(file), page.byteImages1("wangfang"));
         }
         File.Delete(file);

@@ -203,7 +203,7 @@ namespace 金属软件
         /// in YImage for the row whose name1 matches. A null name is sent as DBNull, which matches
         /// no rows.
         /// </summary>
-        public void UpdateShare1(string YHName, string YHImageStr)
+        public void UpdateYImage(string YHName, string YHImageStr)
         {
             byte[] buffer = new byte[0];
             string cmdText = "update denglu set YImage= @YImage1 where name1=@name1";
@@ -240,9 +240,9 @@ namespace 金属软件
         /// An empty byte array leaves the current image and visibility untouched. Otherwise the
         /// stored bytes must decode as an image, or Image.FromStream throws.
         /// </summary>
-        public PictureBox PB(PictureBox PB, string TitleStr)
+        public PictureBox PB(PictureBox PB, string YHName)
         {
-            MemoryStream stream = new MemoryStream(byteImages1(TitleStr));
+            MemoryStream stream = new MemoryStream(byteImages1(YHName));
             if (stream.Length > 0L)
             {
                 // The worker thread that called PB queues the control writes to the UI thread. If
@@ -262,10 +262,10 @@ namespace 金属软件
             return PB;
         }
 
-        public byte[] byteImages1(string TitleStr)
+        public byte[] byteImages1(string YHName)
         {
             byte[] buffer = new byte[0];
-            DataSet set = DSUC2ListBox(TitleStr, "");
+            DataSet set = DSYImage(YHName, "");
             // A NULL YImage becomes "" through ToString, so a user without a stored picture gets
             // an empty array. Rows[0] assumes the name matched a row; if no row matches, it
             // throws.
@@ -276,7 +276,7 @@ namespace 金属软件
             return (byte[]) set.Tables[0].Rows[0]["YImage"];
         }
 
-        public DataSet DSUC2ListBox(string SelectedStr, string ImageStr)
+        public DataSet DSYImage(string YHName, string ImageStr)
         {
             string selectCommandText = "select YImage from denglu where name1=@Title1";
             using (SqlConnection connection = ca.Msqlcon())
@@ -284,7 +284,7 @@ namespace 金属软件
                 SqlCommand command = new SqlCommand(selectCommandText, connection);
                 // The parameter size is the name's own length. For example, a 5-character name is
                 // sent as VarChar(5).
-                command.Parameters.Add("@Title1", SqlDbType.VarChar, SelectedStr.Length).Value = SelectedStr;
+                command.Parameters.Add("@Title1", SqlDbType.VarChar, YHName.Length).Value = YHName;
                 SqlDataAdapter adapter = new SqlDataAdapter(command);
                 connection.Open();
                 DataSet dataSet = new DataSet();
@@ -304,7 +304,7 @@ namespace 金属软件
                 // in the catch, which tells the user to click the avatar first; any other error
                 // is shown as an upload failure. The link stays disabled until pictureBox3_Click
                 // accepts a new file.
-                UpdateShare1(lbyonghu.Text.Trim(), pictureBox3.ImageLocation.ToString());
+                UpdateYImage(lbyonghu.Text.Trim(), pictureBox3.ImageLocation.ToString());
             }
             catch (Exception ex)
             {
